@@ -218,7 +218,7 @@ namespace BizQQSend.AppStart
 				return;
 			}
             //系统盘运行提示
-            var systemDrive = Environment.SystemDirectory.Substring(0, 1);
+            var systemDrive = Environment.SystemDirectory.PadRight(1).Substring(0, 1);
             if (Application.StartupPath.Substring(0, 1) == systemDrive && Environment.OSVersion.Version >= new Version(6, 2) && MessageBox.Show("检测到您的软件在系统盘下运行，可能会导致部分功能失效。若出现这种情况，请将软件文件夹移动到非系统盘下使用！", "信息提示", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.No)
             {
                 return;

@@ -191,7 +191,7 @@ namespace MailSend.AppObject
             this.Controls.Add(this.ButtonSelectAll);
             this.Controls.Add(this.CustomVariablesList);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = MailSend.AppObject.Resource.AppIcon;
+            this.Icon = BizQQSend.AppObject.Resource.AppIco;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "CustomVariablesEditForm";

@@ -104,7 +104,7 @@ namespace MailSend.AppObject
             this.Controls.Add(this.TextName);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = MailSend.AppObject.Resource.AppIcon;
+            this.Icon = BizQQSend.AppObject.Resource.AppIco;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "CustomVariablesItemEditForm";
