@@ -43,7 +43,7 @@ namespace BizQQSend.AppMain
         /// </summary>
         public Process BindProcess { get; set; }
 
-        public TFriendManageControl FriendManageControl { get; } = new TFriendManageControl { Dock = DockStyle.Fill };
+        public TFriendManageControl FriendManageControl { get; } = new TFriendManageControl();
 
         public THelpControl HelpControl { get; } = new THelpControl { Dock = DockStyle.Fill };
 
@@ -52,9 +52,10 @@ namespace BizQQSend.AppMain
 
         public TMain()
         {
+            SuspendLayout();
             var btn_Refresh = new Button { Name = "btn_Refresh", Text = "刷新", Location = new Point(336, 5), Width = 70 };
             var btn_Bind = new Button { Name = "btn_Bind", Text = "绑定", Location = new Point(412, 5), Width = 70 };
-            btn_Refresh.Click += (sender, e) => RefreshProcessList();
+            btn_Refresh.Click += btn_Refresh_Click;
             btn_Bind.Click += btn_Bind_Click;
             var top = new Panel { Dock = DockStyle.Top, Height = 34 };
             top.Controls.AddRange(new System.Windows.Forms.Control[]
@@ -64,11 +65,16 @@ namespace BizQQSend.AppMain
             var tabs = new TabControl { Name = "tab_Main", Dock = DockStyle.Fill };
             tabs.TabPages.Add(new TabPage("好友管理") { Controls = { FriendManageControl } });
             tabs.TabPages.Add(new TabPage("使用帮助") { Controls = { HelpControl } });
+            AutoScaleDimensions = new SizeF(6F, 12F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(700, 466);
             Controls.Add(tabs);
             Controls.Add(top);
             Text = "好友管理";
-            ClientSize = new Size(700, 470);
+            FormBorderStyle = FormBorderStyle.FixedSingle;
+            MaximizeBox = false;
             StartPosition = FormStartPosition.CenterScreen;
+            ResumeLayout(false);
         }
 
         /// <summary>
@@ -87,13 +93,13 @@ namespace BizQQSend.AppMain
             string help = PublicVariablesService.RwxCom.GetOEM("HelpLink");
             if (!string.IsNullOrEmpty(help))
                 HelpControl.NavigateURL(help);
-            RefreshProcessList();
+            btn_Refresh_Click(this, EventArgs.Empty);
         }
 
         /// <summary>
         /// Lists the running processes as "name (id)", sorted by name.
         /// </summary>
-        private void RefreshProcessList()
+        private void btn_Refresh_Click(object sender, EventArgs e)
         {
             cmb_Process.Items.Clear();
             foreach (var process in Process.GetProcesses().OrderBy(p => p.ProcessName))

@@ -160,10 +160,11 @@ namespace BizQQSend.AppMain.Control
                 int nod = 0;
                 foreach (var ni in tmpindex)
                 {
-                    // Counts removed entries at or before the start position so that Now can be
+                    // Counts removed entries before the start position so that Now can be
                     // shifted back by that count. For example, with Now at 5, removing indices 2
-                    // and 7 gives nod 1 and Now 4, which is where the old entry 5 now sits.
-                    if (ni <= DataObj.Now)
+                    // and 7 gives nod 1 and Now 4, which is where the old entry 5 now sits;
+                    // removing the start entry itself leaves Now on the entry that follows it.
+                    if (ni < DataObj.Now)
                     {
                         nod++;
                     }
@@ -340,6 +341,8 @@ namespace BizQQSend.AppMain.Control
                     }
                 }
             }
+            // Redraws the start marker, which the run has moved.
+            lv_QQ.Refresh();
         }
 
         /// <summary>
@@ -358,6 +361,10 @@ namespace BizQQSend.AppMain.Control
 
         private void tsm_GotoStart_Click(object sender, EventArgs e)
         {
+            if (DataObj.Now < DataObj.QQList.Count)
+            {
+                lv_QQ.EnsureVisible(DataObj.Now);
+            }
         }
 
         private void btn_Hunhe_Click(object sender, EventArgs e)
