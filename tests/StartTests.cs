@@ -52,7 +52,7 @@ namespace Tests
             using (var login = new TLogin("someone", "password"))
             {
                 login.Show();
-                ((Button)login.Controls.Find("btn_Login", true).Single()).PerformClick();
+                Ui.Click(login, "btn_Login_Click");
                 Assert.NotEqual(DialogResult.OK, login.DialogResult);
                 Assert.True(login.Visible);
                 Assert.Contains("拒绝", login.Controls.Find("lbl_Message", true).Single().Text);

@@ -40,6 +40,11 @@ namespace Tests
             return (T)target.GetType().GetField(name, Any).GetValue(target);
         }
 
+        public static void SetField(object target, string name, object value)
+        {
+            target.GetType().GetField(name, Any).SetValue(target, value);
+        }
+
         public static void PumpUntil(Func<bool> done, int timeoutMs = 20000)
         {
             var watch = Stopwatch.StartNew();
