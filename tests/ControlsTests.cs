@@ -71,6 +71,20 @@ namespace Tests
         }
 
         [Fact]
+        public void PrintImageReturnsTheControlAsShown()
+        {
+            using (var form = new Form())
+            {
+                var box = new TRichMsgBox { Size = new Size(200, 80) };
+                form.Controls.Add(box);
+                form.Show();
+                box.AppendText("printed text");
+                using (var image = box.PrintImage())
+                    Assert.Equal(box.Size, image.Size);
+            }
+        }
+
+        [Fact]
         public void PickerRaisesTheItemUnderThePointer()
         {
             using (var picker = new TExpressionForm())
@@ -111,7 +125,7 @@ namespace Tests
                 Ui.Click(dialog, "ButtonOK_Click");
                 name.Text = "称呼";
                 Ui.Click(dialog, "ButtonOK_Click");
-                value.Text = "北京\r\n\r\n上海\r\n";
+                value.Text = "北京\r\n\n上海\n";
                 Ui.Click(dialog, "ButtonOK_Click");
                 Assert.Equal(3, answer.Titles.Count);
                 Assert.Equal(DialogResult.None, dialog.DialogResult);

@@ -115,6 +115,7 @@ namespace Tests
 
             Assert.Contains("绑定的进程已退出", string.Join("\n", Get<ListBox>("lb_Log").Items.Cast<string>()));
             Assert.True(Data.Now < 50);
+            Assert.Equal("操作已停止。", LastLog.Substring(10));
         }
 
         [Fact]

@@ -36,9 +36,22 @@ BOOL SetForegroundWindow(HWND hwnd) { return window_exists(hwnd); }
 BOOL PostMessage(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return window_exists(hwnd); }
 BOOL PostMessageA(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return window_exists(hwnd); }
 BOOL PostMessageW(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return window_exists(hwnd); }
-intptr_t SendMessage(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return 0; }
-intptr_t SendMessageA(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return 0; }
-intptr_t SendMessageW(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return 0; }
+/*
+ * EM_FORMATRANGE (WM_USER + 57) is answered with the end of the character range it is given, as if
+ * the whole range fitted on the page: the RichEdit page renderer is not rebuilt, so the page draws
+ * nothing. Every other message answers 0.
+ */
+#define EM_FORMATRANGE 0x0439
+typedef struct { int left, top, right, bottom; } RECT;
+typedef struct { void *hdc, *hdcTarget; RECT rc, rcPage; int cpMin, cpMax; } FORMATRANGE;
+intptr_t SendMessage(HWND hwnd, unsigned msg, intptr_t w, intptr_t l)
+{
+    if (msg == EM_FORMATRANGE && l != 0)
+        return ((FORMATRANGE *)l)->cpMax;
+    return 0;
+}
+intptr_t SendMessageA(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return SendMessage(hwnd, msg, w, l); }
+intptr_t SendMessageW(HWND hwnd, unsigned msg, intptr_t w, intptr_t l) { return SendMessage(hwnd, msg, w, l); }
 void keybd_event(unsigned char vk, unsigned char scan, unsigned flags, uintptr_t extra) { }
 
 /* Only process windows exist, and they have no class or title to look them up by. */

@@ -169,6 +169,7 @@ namespace BizQQSend.AppMain.Core.FriendManage
                     if (process == null || process.HasExited)
                     {
                         Log("绑定的进程已退出，操作停止。请重新绑定。");
+                        StopFlag = true;
                         break;
                     }
                     string qq = QQList[Now];

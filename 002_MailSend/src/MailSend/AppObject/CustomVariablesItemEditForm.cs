@@ -83,9 +83,9 @@ namespace MailSend.AppObject
             {
                 _Item.Name = TextName.Text;
                 // Blank lines are dropped and the rest are joined with "|": for example,
-                // "a\r\n\r\nb\r\n" becomes "a|b". The EndsWith test keeps Substring from running
-                // on an empty string.
-                string[] strs = TextValue.Text.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                // "a\r\n\r\nb\n" becomes "a|b", as lines end in "\r\n" or "\n". The EndsWith test keeps
+                // Substring from running on an empty string.
+                string[] strs = TextValue.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                 string s = "";
                 foreach (string str in strs) s += str + "|";
                 if (s.EndsWith("|")) s = s.Substring(0, s.Length - 1);
