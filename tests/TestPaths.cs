@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 
+// The forms share one Application.OpenForms, so a dialog one class opens would be seen by another's.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     internal static class TestPaths
