@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -70,17 +71,34 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The control, placed inside its form, fills the image from its corner, and the printed
+        /// pages are kept away from the working folder.
+        /// </summary>
         [Fact]
         public void PrintImageReturnsTheControlAsShown()
         {
-            using (var form = new Form())
+            string home = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            try
             {
-                var box = new TRichMsgBox { Size = new Size(200, 80) };
-                form.Controls.Add(box);
-                form.Show();
-                box.AppendText("printed text");
-                using (var image = box.PrintImage())
-                    Assert.Equal(box.Size, image.Size);
+                using (var form = new Form())
+                {
+                    var box = new TRichMsgBox { Size = new Size(200, 80), Location = new Point(30, 20), BackColor = Color.Yellow };
+                    form.Controls.Add(box);
+                    form.Show();
+                    box.AppendText("printed text");
+                    using (var image = (Bitmap)box.PrintImage())
+                    {
+                        Assert.Equal(box.Size, image.Size);
+                        Assert.Equal(Color.Yellow.ToArgb(), image.GetPixel(5, 5).ToArgb());
+                    }
+                    Assert.Empty(Directory.GetFileSystemEntries(Environment.CurrentDirectory));
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = home;
             }
         }
 
@@ -108,6 +126,20 @@ namespace Tests
                 Assert.True(picker.Visible);
 
                 Assert.NotNull(TExpressionForm.GetRandomExp().ExpImage);
+            }
+        }
+
+        [Fact]
+        public void MixingKeepsEveryImportedAccount()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "10001\r\n10002\n10003\n\n");
+            using (var dialog = new frmHunhe())
+            {
+                var list = Ui.Field<TListBox>(dialog, "lst_Account");
+                Assert.Equal(3, (int)Ui.Call(list, "QQ_InFile", file, false, false));
+                Ui.Click(dialog, "btn_Hunhe_Click");
+                Assert.Equal(new[] { "10001", "10002", "10003" }, list.listbox.Items.Cast<string>().OrderBy(n => n));
             }
         }
 

@@ -98,6 +98,8 @@ BOOL EnumDisplaySettingsW(const void *device, unsigned mode, void *devmode) { re
 
 /* ---- gdi32: the X display runs at true colour, 32 bits a pixel as Windows counts it ---- */
 int GetDeviceCaps(HWND hdc, int index) { return index == 12 ? 32 : 0; }
+/* Enhanced metafile handles come from libgdiplus here, which frees them with the metafile. */
+BOOL DeleteEnhMetaFile(void *emf) { return emf != 0; }
 
 /* ---- uxtheme: visual styles are on ---- */
 BOOL IsAppThemed(void) { return 1; }

@@ -134,9 +134,9 @@ namespace BizQQSend.AppMain.Control
                     List<string> InputList = new List<string>();
                     using (StreamReader srFileIn = new StreamReader(InputFilePath))
                     {
-                        // Splits only on Environment.NewLine and drops blank entries, so a file
-                        // ending in a newline adds no empty item.
-                        string[] strArrayAccount = srFileIn.ReadToEnd().Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                        // Lines end in "\r\n" or "\n"; blank entries are dropped, so a file ending
+                        // in a newline adds no empty item.
+                        string[] strArrayAccount = srFileIn.ReadToEnd().Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                         InputList.AddRange(strArrayAccount);
                     }
                     return QQInput(InputList,Repeat);

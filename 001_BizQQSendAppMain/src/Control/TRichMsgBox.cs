@@ -178,14 +178,20 @@ namespace BizQQSend.AppMain.Control
             // then PrintPage once per page, and OnEndPage stores each page image in PCF.Image.
             RtfBox.Document.PrintController = PCF;
             RtfBox.Document.Print();
+            // The pages of each call go to a folder of their own under the temp folder, so no
+            // call overwrites another's pages; each page image is released once saved.
+            string PageDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(PageDir);
             for (int i = 0; i != PCF.Image.Count; i++)
             {
-                PCF.Image[i].Save(string.Format("C:\\{0}.emf", i));
+                PCF.Image[i].Save(Path.Combine(PageDir, string.Format("{0}.emf", i)));
+                PCF.Image[i].Dispose();
             }
+            RtfBox.Dispose();
             // The returned bitmap is drawn from this control as it appears, sized to its current
-            // width and height, not from the printed pages.
+            // width and height, not from the printed pages; it fills the bitmap from its origin.
             Bitmap image = new Bitmap(this.Width, this.Height);
-            System.Windows.Forms.Control.FromHandle(this.Handle).DrawToBitmap(image, this.Bounds);
+            System.Windows.Forms.Control.FromHandle(this.Handle).DrawToBitmap(image, new Rectangle(Point.Empty, this.Size));
             return image;
         }
         #endregion
@@ -298,6 +304,8 @@ namespace BizQQSend.AppMain.Control
                 uint bufferSize = Func.GdipEmfToWmfBits(eHandle, 0, null, MM_ANISOTROPIC, EmfToWmfBitsFlags.EmfToWmfBitsFlagsDefault);
                 byte[] buffer = new byte[bufferSize];
                 Func.GdipEmfToWmfBits(eHandle, bufferSize, buffer, MM_ANISOTROPIC, EmfToWmfBitsFlags.EmfToWmfBitsFlagsDefault);
+                // The handle taken from the metafile is the caller's to delete.
+                Func.DeleteEnhMetaFile(eHandle);
                 // Each byte becomes two uppercase hex digits, e.g. 0x0A becomes "0A", so the text
                 // is twice as long as the buffer.
                 for (int i = 0; i < buffer.Length; i++)
@@ -355,9 +363,10 @@ namespace BizQQSend.AppMain.Control
     }
     /// <summary>
     /// Holds a hidden printing box and a PrintDocument whose BeginPrint and PrintPage handlers
-    /// drive it page by page; callers take Document, set its controller and print.
+    /// drive it page by page; callers take Document, set its controller and print, then dispose
+    /// it.
     /// </summary>
-    public class MyRichTextBox
+    public class MyRichTextBox : IDisposable
     {
         public System.Drawing.Printing.PrintDocument Document { get { return _PrintDocument; } }
         private PrintDocument _PrintDocument = new PrintDocument();
@@ -397,6 +406,11 @@ namespace BizQQSend.AppMain.Control
         {
             // Each print run starts again from the first character.
             checkPrint = 0;
+        }
+        public void Dispose()
+        {
+            _PrintDocument.Dispose();
+            _RichTextBox.Dispose();
         }
         /// <summary>
         /// 继承于RichTextBox,拥有附加打印的特性

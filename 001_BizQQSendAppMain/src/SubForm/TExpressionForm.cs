@@ -5,9 +5,9 @@
  * and each ExpRect sets both where that image is drawn and where the mouse hits it. Paint draws
  * the grid lines and then every image. MouseMove hit-tests the same rectangles to drive the
  * tooltip and the cursor. MouseDown raises OutExp with the hit item and hides the window unless
- * CtrlDown, which KeyDown and KeyUp maintain, is set; Deactivate hides it whenever it loses
- * activation, Popup shows it again at given screen coordinates, and GetRandomExp reads the same
- * static table without needing an instance.
+ * CtrlDown, which KeyDown and KeyUp maintain, is set; Deactivate clears CtrlDown and hides it
+ * whenever it loses activation, Popup shows it again at given screen coordinates, and
+ * GetRandomExp reads the same static table without needing an instance.
  */
 using System;
 using System.Linq;
@@ -909,9 +909,9 @@ namespace BizQQSend.AppMain.SubForm
         private string LestExp;
         /// <summary>
         /// True while a Ctrl key is held, as seen by this form's own KeyDown and KeyUp handlers;
-        /// MouseDown reads it to decide whether to hide after a pick. It changes only on key events
-        /// delivered to this form, so a Ctrl press or release made while another window has focus
-        /// shows up only when a later Ctrl event arrives here.
+        /// MouseDown reads it to decide whether to hide after a pick. It changes on key events
+        /// delivered to this form and is cleared when the form is deactivated, since a Ctrl release
+        /// made while another window has focus never arrives here.
         /// </summary>
         private bool CtrlDown;
         /// <summary>
@@ -990,7 +990,7 @@ namespace BizQQSend.AppMain.SubForm
             // Reused for every segment; each DrawLine call reads the values they hold at that
             // moment.
             Point start, end;
-            // One-pixel black pen shared by all grid and frame lines.
+            // One-pixel black pen shared by all grid and frame lines, released after the paint.
             Pen pen = new Pen(Color.Black, 1f);
             // column runs from 0 to 14 inclusive, giving 15 lines that bound 14 columns, at x = 0,
             // 31, 62 and so on up to 434.
@@ -1050,6 +1050,7 @@ namespace BizQQSend.AppMain.SubForm
                 // hit area and into neighbouring cells.
                 e.Graphics.DrawImageUnscaled(item.ExpImage, item.ExpRect.Location);
             }
+            pen.Dispose();
             e.Dispose();
         }
 
@@ -1060,8 +1061,10 @@ namespace BizQQSend.AppMain.SubForm
         /// </summary>
         private void TExpressionForm_Deactivate(object sender, EventArgs e)
         {
-            // Hide rather than Close keeps the window handle and the subscribers alive, which lets
-            // Popup show this same instance again.
+            // A Ctrl release now goes to the other window, so the flag is cleared here. Hide rather
+            // than Close keeps the window handle and the subscribers alive, which lets Popup show
+            // this same instance again.
+            CtrlDown = false;
             this.Hide();
         }
 

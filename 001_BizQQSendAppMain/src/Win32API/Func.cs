@@ -24,6 +24,9 @@ namespace BizQQSend.Win32API
         [DllImport("gdiplus.dll")]
         public static extern uint GdipEmfToWmfBits(IntPtr hEmf, uint BufferSize, byte[] Buffer, int MappingMode, EmfToWmfBitsFlags Flags);
 
+        [DllImport("gdi32.dll")]
+        public static extern bool DeleteEnhMetaFile(IntPtr hEmf);
+
         public static class User32
         {
             public const int WM_KEYDOWN = 0x0100;
