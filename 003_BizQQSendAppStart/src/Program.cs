@@ -143,6 +143,9 @@ namespace BizQQSend.AppStart
 		[DllImport("user32.dll")]
 		private static extern IntPtr GetDC(IntPtr hwnd);
 
+		[DllImport("user32.dll")]
+		private static extern int ReleaseDC(IntPtr hwnd, IntPtr hdc);
+
 		[DllImport("user32.dll", EntryPoint = "FindWindowExA")]
 		private static extern IntPtr FindWindowEx(IntPtr hWnd1, IntPtr hWnd2, string lpsz1, string lpsz2);
 
@@ -564,7 +567,7 @@ namespace BizQQSend.AppStart
 					System.Threading.Thread.Sleep(2000);
 					Win32API.MyFunc.VirtualIO.AltPlus(intPtr, Keys.S, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
 					System.Threading.Thread.Sleep(1000);
-					var intPtr2 = FindWindowEx(intPtr, IntPtr.Zero, "#32770 (对话框)", "性能选项");
+					var intPtr2 = FindWindowEx(IntPtr.Zero, IntPtr.Zero, "#32770", "性能选项");
 					Win32API.MyFunc.VirtualIO.AltPlus(intPtr2, Keys.B, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
 					System.Threading.Thread.Sleep(1000);
 					Win32API.MyFunc.VirtualIO.AltPlus(intPtr2, Keys.A, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
@@ -576,6 +579,7 @@ namespace BizQQSend.AppStart
 					Win32API.Func.User32.keybd_event(27, 0, 0, 0);
 					Win32API.Func.User32.keybd_event(27, 0, 2, 0);
 				}
+				process.Close();
 			}
 		}
 
@@ -669,6 +673,7 @@ namespace BizQQSend.AppStart
 		{
 			IntPtr hdc = GetDC(IntPtr.Zero);
 			int num = GetDeviceCaps(hdc, 12);
+			ReleaseDC(IntPtr.Zero, hdc);
 			if (num != 32)
 			{
 				MessageBox.Show("检测到您的系统显示颜色不符合软件要求，点击确定后软件将自动为您设置。在自动设置过程中请勿操作您的计算机。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
