@@ -248,7 +248,7 @@ namespace quaravel.IntegratedMarketing.Pages {
             if ( !string.IsNullOrEmpty( WebSite ) && WebSite.Length > 7 ) {
                 string webMini = WebSite.ToLower();
                 if ( !webMini.StartsWith( "http://" ) && !webMini.StartsWith( "https://" ) ) {
-                    WebSite = "http://" + webMini;
+                    WebSite = "http://" + WebSite;
                 }
                 System.Diagnostics.Process.Start( WebSite );
             }

@@ -2,8 +2,9 @@
  * Borderless pop-up that shows one announcement's text in the bottom-right corner of the primary
  * screen and opens its link when the text is clicked. The constructor fills the text, keeps the
  * link in the TextBlock's Tag, and starts a background thread that closes the window once a minute
- * has passed since StartTime. StartTime is shared between that thread and the UI thread: hovering
- * the window resets it, so the countdown restarts whenever the pointer enters.
+ * has passed since StartTime and ends when the window has closed. StartTime is shared between that
+ * thread and the UI thread: hovering the window resets it, so the countdown restarts whenever the
+ * pointer enters.
  */
 using quaravel.IntegratedMarketing.Core.Service;
 using System;
@@ -19,12 +20,18 @@ namespace quaravel.IntegratedMarketing.Windows {
 
         private DateTime StartTime = DateTime.Now;
 
+        /// <summary>
+        /// Set when the window has closed, however it was closed; the auto-close thread then ends.
+        /// </summary>
+        private volatile bool IsClosed;
+
         public PopAnnounceWindow( AnnounceItem PopAccount ) {
             InitializeComponent();
             StartTime = DateTime.Now;
             if ( PopAccount != null ) {
                 this.Content.Text = PopAccount.Context;
                 this.Content.Tag = PopAccount.Url;
+                this.Closed += ( sender, e ) => IsClosed = true;
                 // Auto-close runs on its own thread; background status lets it end with the
                 // process, so it never keeps the application alive.
                 System.Threading.Thread thread = new System.Threading.Thread( new System.Threading.ThreadStart( CheckCloseFunc ) );
@@ -82,12 +89,12 @@ namespace quaravel.IntegratedMarketing.Windows {
         }
 
         private void CheckCloseFunc() {
-            while ( true ) {
+            while ( !IsClosed ) {
                 // Polled every 2 seconds, so the window closes between 60 and about 62 seconds
                 // after StartTime; Close goes through the Dispatcher because the window belongs to
-                // the UI thread.
+                // the UI thread, where it is skipped if the window has closed meanwhile.
                 if ( ( DateTime.Now - StartTime ).TotalSeconds >= 60 ) {
-                    this.Dispatcher.Invoke( new Action( this.Close ), null );
+                    this.Dispatcher.Invoke( new Action( () => { if ( !IsClosed ) this.Close(); } ) );
                 }
                 System.Threading.Thread.Sleep( 2000 );
             }
