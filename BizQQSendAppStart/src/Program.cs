@@ -450,16 +450,16 @@ namespace BizQQSend.AppStart
 
 
                         i = 0;
-                        var intPtr = FindWindow("CabinetWClass", "个性化");
-                        while (intPtr != IntPtr.Zero)
+                        var personalization = FindWindow("CabinetWClass", "个性化");
+                        while (personalization != IntPtr.Zero)
                         {
                             if (i >= 50)
                             {
                                 return;
                             }
                             i++;
-                            SendMessage(intPtr, 0X10, 0, 0);
-                            intPtr = FindWindow("CabinetWClass", "个性化");
+                            SendMessage(personalization, 0X10, 0, 0);
+                            personalization = FindWindow("CabinetWClass", "个性化");
                             System.Threading.Thread.Sleep(200);
                         }
                     }
@@ -561,23 +561,23 @@ namespace BizQQSend.AppStart
                 process.StandardInput.WriteLine(cmd);
 				process.StandardInput.WriteLine("exit");
 				System.Threading.Thread.Sleep(2000);
-				var intPtr = Win32API.Func.User32.FindWindow(null, "系统属性");
-				if (intPtr != IntPtr.Zero)
+				var systemProperties = Win32API.Func.User32.FindWindow(null, "系统属性");
+				if (systemProperties != IntPtr.Zero)
 				{
 					System.Threading.Thread.Sleep(2000);
-					Win32API.MyFunc.VirtualIO.AltPlus(intPtr, Keys.S, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
+					Win32API.MyFunc.VirtualIO.AltPlus(systemProperties, Keys.S, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
 					System.Threading.Thread.Sleep(1000);
-					var intPtr2 = FindWindowEx(IntPtr.Zero, IntPtr.Zero, "#32770", "性能选项");
-					Win32API.MyFunc.VirtualIO.AltPlus(intPtr2, Keys.B, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
+					var performanceOptions = FindWindowEx(IntPtr.Zero, IntPtr.Zero, "#32770", "性能选项");
+					Win32API.MyFunc.VirtualIO.AltPlus(performanceOptions, Keys.B, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
 					System.Threading.Thread.Sleep(1000);
-					Win32API.MyFunc.VirtualIO.AltPlus(intPtr2, Keys.A, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
+					Win32API.MyFunc.VirtualIO.AltPlus(performanceOptions, Keys.A, Win32API.MyFunc.VirtualIO.KeyMod.Alt);
 					System.Threading.Thread.Sleep(1000);
-					Win32API.Func.User32.SetForegroundWindow(intPtr2);
-					Win32API.Func.User32.keybd_event(27, 0, 0, 0);
-					Win32API.Func.User32.keybd_event(27, 0, 2, 0);
-					Win32API.Func.User32.SetForegroundWindow(intPtr);
-					Win32API.Func.User32.keybd_event(27, 0, 0, 0);
-					Win32API.Func.User32.keybd_event(27, 0, 2, 0);
+					Win32API.Func.User32.SetForegroundWindow(performanceOptions);
+					Win32API.Func.User32.keybd_event((byte)Keys.Escape, 0, 0, 0);
+					Win32API.Func.User32.keybd_event((byte)Keys.Escape, 0, Win32API.MyFunc.VirtualIO.KEYEVENTF_KEYUP, 0);
+					Win32API.Func.User32.SetForegroundWindow(systemProperties);
+					Win32API.Func.User32.keybd_event((byte)Keys.Escape, 0, 0, 0);
+					Win32API.Func.User32.keybd_event((byte)Keys.Escape, 0, Win32API.MyFunc.VirtualIO.KEYEVENTF_KEYUP, 0);
 				}
 				process.Close();
 			}
@@ -585,21 +585,21 @@ namespace BizQQSend.AppStart
 
 		private static bool DwmIsEnable()
 		{
-			var l_m = Environment.GetFolderPath(Environment.SpecialFolder.System) + "\\dwmapi.dll";
-			if (File.Exists(l_m))
+			var dwmapiPath = Environment.GetFolderPath(Environment.SpecialFolder.System) + "\\dwmapi.dll";
+			if (File.Exists(dwmapiPath))
 			{
-				var intptr = LoadLibrary(l_m);
-				if (intptr != IntPtr.Zero)
+				var dwmapi = LoadLibrary(dwmapiPath);
+				if (dwmapi != IntPtr.Zero)
 				try
 				{
-					var intptr2 = GetProcAddress(intptr, "DwmIsCompositionEnabled");
-					if (intptr2 != IntPtr.Zero)
+					var proc = GetProcAddress(dwmapi, "DwmIsCompositionEnabled");
+					if (proc != IntPtr.Zero)
 					{
-						var l_Delegate = (DDwmIsCompositionEnabled)Marshal.GetDelegateForFunctionPointer(intptr2, typeof(DDwmIsCompositionEnabled));
-						bool l_d;
-						var l_hr = l_Delegate(out l_d);
-						Console.WriteLine(l_hr);
-						return l_d;
+						var isCompositionEnabled = (DDwmIsCompositionEnabled)Marshal.GetDelegateForFunctionPointer(proc, typeof(DDwmIsCompositionEnabled));
+						bool enabled;
+						var hr = isCompositionEnabled(out enabled);
+						Console.WriteLine(hr);
+						return enabled;
 					}
 					return false;
 				}
@@ -609,7 +609,7 @@ namespace BizQQSend.AppStart
 				}
 				finally
 				{
-					FreeLibrary(intptr);
+					FreeLibrary(dwmapi);
 				}
 				return false;
 			}
@@ -672,21 +672,20 @@ namespace BizQQSend.AppStart
 		private static void ChangeColor32()
 		{
 			IntPtr hdc = GetDC(IntPtr.Zero);
-			int num = GetDeviceCaps(hdc, 12);
+			int bitsPerPixel = GetDeviceCaps(hdc, BITSPIXEL);
 			ReleaseDC(IntPtr.Zero, hdc);
-			if (num != 32)
+			if (bitsPerPixel != 32)
 			{
 				MessageBox.Show("检测到您的系统显示颜色不符合软件要求，点击确定后软件将自动为您设置。在自动设置过程中请勿操作您的计算机。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				DEVMODE mode = new DEVMODE();
 				mode.dmSize = (short)Marshal.SizeOf(typeof(DEVMODE));
-				var b = EnumDisplaySettings(null, 0, ref mode);
+				EnumDisplaySettings(null, 0, ref mode);
 
-				Rectangle rectangle = Screen.PrimaryScreen.Bounds;
-				mode.dmPelsWidth = rectangle.Width;
+				mode.dmPelsWidth = Screen.PrimaryScreen.Bounds.Width;
 				mode.dmPelsHeight = Screen.PrimaryScreen.Bounds.Height;
 				mode.dmDisplayFrequency = 60;
 				mode.dmBitsPerPel = 32;
-				var num5 = ChangeDisplaySettings(ref mode, 0);
+				ChangeDisplaySettings(ref mode, 0);
 			}
 		}
 	}

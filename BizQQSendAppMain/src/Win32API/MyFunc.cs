@@ -10,7 +10,7 @@ namespace BizQQSend.Win32API
     {
         public static class VirtualIO
         {
-            private const uint KEYEVENTF_KEYUP = 2;
+            public const uint KEYEVENTF_KEYUP = 2;
 
             public enum KeyMod : byte
             {
