@@ -154,23 +154,23 @@ namespace BizQQSend.AppMain.Control
         {
             if (lv_QQ.SelectedIndices != null && lv_QQ.SelectedIndices.Count > 0)
             {
-                var tmpindex = new List<int>();
+                var removeIndices = new List<int>();
                 foreach (int ind in lv_QQ.SelectedIndices)
-                    tmpindex.Insert(0, ind);
-                int nod = 0;
-                foreach (var ni in tmpindex)
+                    removeIndices.Insert(0, ind);
+                int removedBefore = 0;
+                foreach (var ni in removeIndices)
                 {
                     // Counts removed entries before the start position so that Now can be
                     // shifted back by that count. For example, with Now at 5, removing indices 2
-                    // and 7 gives nod 1 and Now 4, which is where the old entry 5 now sits;
+                    // and 7 gives removedBefore 1 and Now 4, which is where the old entry 5 now sits;
                     // removing the start entry itself leaves Now on the entry that follows it.
                     if (ni < DataObj.Now)
                     {
-                        nod++;
+                        removedBefore++;
                     }
                     DataObj.QQRemove(ni);
                 }
-                DataObj.Now -= nod;
+                DataObj.Now -= removedBefore;
                 DataObj.SaveData(DataSaveDir);
                 lv_QQ.VirtualListSize = DataObj.QQList.Count;
                 lv_QQ.SelectedIndices.Clear();

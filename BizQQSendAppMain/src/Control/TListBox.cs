@@ -84,7 +84,7 @@ namespace BizQQSend.AppMain.Control
                 {
                     // With prompts on, the Repeat argument is replaced by the user's answer: Yes
                     // filters duplicates, any other reply keeps them.
-                    Repeat = (MsgBox.ShowSelectBox(string.Format("是否过滤重复\n导入数目过多时软件可能会产生短暂卡死")) == System.Windows.Forms.DialogResult.Yes);
+                    Repeat = (MsgBox.ShowSelectBox("是否过滤重复\n导入数目过多时软件可能会产生短暂卡死") == System.Windows.Forms.DialogResult.Yes);
                 }
                 try
                 {

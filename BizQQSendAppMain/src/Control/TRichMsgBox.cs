@@ -261,7 +261,6 @@ namespace BizQQSend.AppMain.Control
         }
         private string GetRtfImageHeader(Image _image)
         {
-            StringBuilder _header = new StringBuilder();
             //宽度
             int width = (int)Math.Round(_image.Width / xDpi * HMM_PER_INCH);
             //高度
@@ -488,17 +487,14 @@ namespace BizQQSend.AppMain.Control
                 fmtRange.rc = rectToPrint; //Indicate the area on page to print            
                 fmtRange.rcPage = rectPage; //Indicate size of page
 
-                IntPtr res = IntPtr.Zero;
-                IntPtr lres = IntPtr.Zero;
                 // A nonzero wParam makes EM_FORMATRANGE render the range, not only measure it.
-                lres = new IntPtr(1);
-                IntPtr wres = IntPtr.Zero;
+                IntPtr wParam = new IntPtr(1);
                 // The structure is copied into unmanaged memory because SendMessage takes its
                 // address as lParam; the block is freed as soon as the call returns.
-                wres = Marshal.AllocCoTaskMem(Marshal.SizeOf(fmtRange));
-                Marshal.StructureToPtr(fmtRange, wres, false);
-                res = SendMessage(this.Handle, EM_FORMATRANGE, lres, wres);
-                Marshal.FreeCoTaskMem(wres);
+                IntPtr lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(fmtRange));
+                Marshal.StructureToPtr(fmtRange, lParam, false);
+                IntPtr res = SendMessage(this.Handle, EM_FORMATRANGE, wParam, lParam);
+                Marshal.FreeCoTaskMem(lParam);
                 // The HDC must be released before this page's Graphics is used again.
                 e.Graphics.ReleaseHdc(hdc);
 

@@ -21,7 +21,7 @@ namespace BizQQSend.AppMain.SubForm
 {
     /// <summary>
     /// Picker popup whose items live only in the static ExpList, so every instance paints and
-    /// hit-tests the same images while keeping its own hover state (LestExp) and Ctrl state
+    /// hit-tests the same images while keeping its own hover state (LastExp) and Ctrl state
     /// (CtrlDown). Callers subscribe to OutExp to receive picks and call Popup to place and show
     /// the window. The handlers here only ever Hide the form and never Close it, so one instance
     /// can be shown again and again with its subscribers still attached.
@@ -906,7 +906,7 @@ namespace BizQQSend.AppMain.SubForm
         /// image. Because it holds the Name rather than the item, two entries with equal names
         /// would count as one hover target; the names in ExpList are all distinct.
         /// </summary>
-        private string LestExp;
+        private string LastExp;
         /// <summary>
         /// True while a Ctrl key is held, as seen by this form's own KeyDown and KeyUp handlers;
         /// MouseDown reads it to decide whether to hide after a pick. It changes on key events
@@ -1070,7 +1070,7 @@ namespace BizQQSend.AppMain.SubForm
 
         /// <summary>
         /// Finds which item, if any, is under the pointer by scanning all 105 rectangles in turn,
-        /// then updates the tooltip, the cursor and LestExp to match. Mouse coordinates are
+        /// then updates the tooltip, the cursor and LastExp to match. Mouse coordinates are
         /// client-relative, the same space ExpRect uses. The 7-pixel gaps between neighbouring
         /// images (from offset 27 in one cell to offset 3 in the next, 31c + 27 to 31c + 34) match
         /// no item, so moving from one image to the next always passes through the reset code at
@@ -1089,7 +1089,7 @@ namespace BizQQSend.AppMain.SubForm
                 {
                     // Same item as last time: skip showing the tooltip again, so it does not
                     // restart and flicker while the pointer moves inside one image.
-                    if (item.Name != LestExp)
+                    if (item.Name != LastExp)
                     {
                         // Text is the name, two spaces, then the code. It appears 25 pixels below
                         // the pointer, in this form's client coordinates, so the cursor does not
@@ -1100,7 +1100,7 @@ namespace BizQQSend.AppMain.SubForm
                         this.Cursor = Cursors.Hand;
                         // Recorded after showing, so the next move inside the same image takes the
                         // early-return path.
-                        LestExp = item.Name;
+                        LastExp = item.Name;
                     }
                     // Returns on any hit, changed or not, so the reset code below runs only when
                     // no item is under the pointer.
@@ -1113,7 +1113,7 @@ namespace BizQQSend.AppMain.SubForm
             this.Cursor = Cursors.Default;
             // Cleared to empty, so re-entering the same image counts as a change and shows the
             // tooltip again.
-            LestExp = "";
+            LastExp = "";
         }
 
         /// <summary>
