@@ -32,8 +32,7 @@ namespace quaravel.IntegratedMarketing {
         }
 
         private void Window_Loaded( object sender, RoutedEventArgs e ) {
-            System.Windows.Interop.WindowInteropHelper helper = new WindowInteropHelper( this );
-            Handle = helper.Handle;
+            Handle = new WindowInteropHelper( this ).Handle;
             // Title is the OEM title plus a fixed version, e.g. "… — V1.1"; ToString("f1") uses
             // the current culture's decimal separator.
             Title = DataService.GetOEM( "Title" ) + " — V" + 1.1.ToString( "f1" );

@@ -106,12 +106,7 @@ namespace quaravel.WeChat {
             if (PublicVariablesService.RwxCom.ServiceLoc == RWXComLibrary.Enumeration.EnumerationServerLoc.CN && PublicVariablesService.RwxCom.Announce_Pop != null && PublicVariablesService.RwxCom.Announce_Pop.Count > 0)
             {
                 var announce = PublicVariablesService.RwxCom.Announce_Pop[0];
-                string str = announce.Context + "\r\n";
-                string str_website =announce.Url;
-
-                var fm = new TAnnouncEment(str,str_website);
-
-                fm.Show();
+                new TAnnouncEment(announce.Context + "\r\n", announce.Url).Show();
             }
         }
 

@@ -25,12 +25,12 @@ namespace quaravel.IntegratedMarketing.Windows {
         /// </summary>
         private volatile bool IsClosed;
 
-        public PopAnnounceWindow( AnnounceItem PopAccount ) {
+        public PopAnnounceWindow( AnnounceItem PopAnnounce ) {
             InitializeComponent();
             StartTime = DateTime.Now;
-            if ( PopAccount != null ) {
-                this.Content.Text = PopAccount.Context;
-                this.Content.Tag = PopAccount.Url;
+            if ( PopAnnounce != null ) {
+                this.txt_Content.Text = PopAnnounce.Context;
+                this.txt_Content.Tag = PopAnnounce.Url;
                 this.Closed += ( sender, e ) => IsClosed = true;
                 // Auto-close runs on its own thread; background status lets it end with the
                 // process, so it never keeps the application alive.
@@ -48,7 +48,7 @@ namespace quaravel.IntegratedMarketing.Windows {
         }
 
         private void Window_Loaded( object sender, RoutedEventArgs e ) {
-            Title.Text = DataService.GetOEM( "Title" );
+            txt_Title.Text = DataService.GetOEM( "Title" );
             // Anchors the window to the bottom-right of the working area, which excludes the
             // taskbar; e.g. a 1920x1040 area and a 300x200 window give Left 1620 and Top 840.
             this.Top = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height - this.Height;
@@ -69,11 +69,11 @@ namespace quaravel.IntegratedMarketing.Windows {
             this.Close();
         }
 
-        private void Content_MouseDown( object sender, MouseButtonEventArgs e ) {
+        private void txt_Content_MouseDown( object sender, MouseButtonEventArgs e ) {
             try {
                 // Only absolute http or https addresses are launched, then the pop-up closes; an
                 // exception (for example from a null Tag) is swallowed and the window stays open.
-                string url = this.Content.Tag.ToString();
+                string url = this.txt_Content.Tag.ToString();
                 if ( IsWebLink( url ) ) {
                     System.Diagnostics.Process.Start( url );
                 }
