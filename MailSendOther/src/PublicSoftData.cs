@@ -9,7 +9,7 @@ namespace MailSend.Other
 {
     public static class PublicSoftData
     {
-        public static Dictionary<string, string> LsitSoft = new Dictionary<string, string>();
+        public static Dictionary<string, string> ListSoft = new Dictionary<string, string>();
         public static void GetWebConfig()
         {
             try
@@ -18,7 +18,7 @@ namespace MailSend.Other
                 if (result.ExcuteCode == RWXComLibrary.APISdk.EnumData.Enum_ExcuteCode.Success)
                 {
                     // Reference assignment, not a merge: keys missing from the new data disappear.
-                    LsitSoft = result.SoftData;
+                    ListSoft = result.SoftData;
                 }
             }
             catch
