@@ -28,7 +28,7 @@ namespace Tests
             if (File.Exists(DataFile))
                 File.Delete(DataFile);
             main = new TMain { AppSetting = new TSetting() };
-            main.InitFrom();
+            main.InitForm();
             main.Show();
             control = main.FriendManageControl;
         }

@@ -81,7 +81,7 @@ namespace BizQQSend.AppMain
         /// Sets up the controls once the settings are in place; Main calls it before showing the
         /// window.
         /// </summary>
-        public void InitFrom()
+        public void InitForm()
         {
             Icon = Resource.AppIco;
             string title = PublicVariablesService.RwxCom.GetOEM("Title");

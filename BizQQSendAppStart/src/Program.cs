@@ -376,7 +376,7 @@ namespace BizQQSend.AppStart
                         using (AppStart.Program.MainForm = mainApp)
                         {
 
-                            MainForm.InitFrom();
+                            MainForm.InitForm();
                             MainForm.ShowDialog();
                         }
                     }

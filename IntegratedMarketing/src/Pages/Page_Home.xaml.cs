@@ -41,14 +41,14 @@ namespace quaravel.IntegratedMarketing.Pages {
         private void InitControls() {
             string Website = DataService.GetOEM("website");
             if (!string.IsNullOrEmpty(Website)) {
-                string webMini = Website.ToLower();
-                if ( webMini.StartsWith( "http://" ) ) {
+                string webLower = Website.ToLower();
+                if ( webLower.StartsWith( "http://" ) ) {
                     Website = Website.Substring( 7 );
                 }
-                else if ( webMini.StartsWith( "https://" ) ) {
+                else if ( webLower.StartsWith( "https://" ) ) {
                     Website = Website.Substring( 8 );
                 }
-                if ( webMini.EndsWith( "/" ) ) {
+                if ( webLower.EndsWith( "/" ) ) {
                     Website = Website.Substring( 0, Website.Length - 1 );
                 }
             }
@@ -246,8 +246,8 @@ namespace quaravel.IntegratedMarketing.Pages {
         private void lab_Website_MouseDown( object sender, MouseButtonEventArgs e ) {
             string WebSite = DataService.GetOEM( "website" );
             if ( !string.IsNullOrEmpty( WebSite ) && WebSite.Length > 7 ) {
-                string webMini = WebSite.ToLower();
-                if ( !webMini.StartsWith( "http://" ) && !webMini.StartsWith( "https://" ) ) {
+                string webLower = WebSite.ToLower();
+                if ( !webLower.StartsWith( "http://" ) && !webLower.StartsWith( "https://" ) ) {
                     WebSite = "http://" + WebSite;
                 }
                 System.Diagnostics.Process.Start( WebSite );
