@@ -162,8 +162,9 @@ namespace BizQQSend.AppMain.Control
                 {
                     // Counts removed entries before the start position so that Now can be
                     // shifted back by that count. For example, with Now at 5, removing indices 2
-                    // and 7 gives removedBefore 1 and Now 4, which is where the old entry 5 now sits;
-                    // removing the start entry itself leaves Now on the entry that follows it.
+                    // and 7 gives removedBefore 1 and Now 4, which is where the old entry 5 now
+                    // sits; removing the start entry itself leaves Now on the entry that follows
+                    // it.
                     if (ni < DataObj.Now)
                     {
                         removedBefore++;
